@@ -42,6 +42,7 @@ namespace MelreTro.Interop
 			// The cast throws InvalidCastException if the object does not expose
 			// IConnectionPointContainer.
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer )ObjectWithConnectionPoint;
+			Init();
 		}
 	}
 }
