@@ -16,6 +16,9 @@ namespace MelreTro.Interop
 
 		public void Dispose()
 		{
+			if (m_ConnectionPoint != null && Marshal.IsComObject(m_ConnectionPoint))
+				Marshal.ReleaseComObject(m_ConnectionPoint);
+			m_ConnectionPoint = null;
             GC.SuppressFinalize(this);
 		}
 
