@@ -30,11 +30,11 @@ namespace MelreTro.Interop
 
 		private void Init()
 		{
-			Guid tmp2 = new Guid(0x8B0AEA84, 0xD9C8, 0x4A4C, 0xA8, 0xA7, 0xFB, 0xAE, 0x34, 0xDC, 0xEA, 0xE3);
+			Guid eventsInterfaceId = new Guid(0x8B0AEA84, 0xD9C8, 0x4A4C, 0xA8, 0xA7, 0xFB, 0xAE, 0x34, 0xDC, 0xEA, 0xE3);
 			// If the container has no connection point for this interface ID, COM returns a
 			// failure HRESULT, which interop raises as a COMException.
 			m_ConnectionPointContainer.FindConnectionPoint(
-				ref tmp2, out m_ConnectionPoint);
+				ref eventsInterfaceId, out m_ConnectionPoint);
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 
